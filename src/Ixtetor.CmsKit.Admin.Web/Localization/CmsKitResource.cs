@@ -1,0 +1,5 @@
+namespace Ixtetor.CmsKit.Localization;
+
+public class CmsKitResource
+{
+}

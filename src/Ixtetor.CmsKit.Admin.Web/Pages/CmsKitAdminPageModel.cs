@@ -1,0 +1,7 @@
+using Microsoft.AspNetCore.Mvc.RazorPages;
+
+namespace Ixtetor.CmsKit.Admin.Web.Pages;
+
+public abstract class CmsKitAdminPageModel : PageModel
+{
+}

@@ -1,0 +1,2 @@
+var ixtetor = ixtetor || {};
+ixtetor.cmsKit = ixtetor.cmsKit || {};
