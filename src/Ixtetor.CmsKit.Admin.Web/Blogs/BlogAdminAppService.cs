@@ -21,7 +21,7 @@ public class BlogAdminAppService : Controller, IBlogAdminAppService
     [HttpGet]
     public virtual Task<List<BlogDto>> GetListAsync()
     {
-        return Task.FromResult(new List<BlogDto>(Blogs));
+        return Task.FromResult(Blogs);
     }
 
     [HttpPost]
